@@ -4,12 +4,7 @@ using UnityEngine;
 [Serializable]
 public class WaterScroller : MonoBehaviour
 {
-	public float scrollSpeed;
-
-	public WaterScroller()
-	{
-		this.scrollSpeed = 0.1f;
-	}
+	public float scrollSpeed = 0.1f;
 
 	public virtual void Update()
 	{
@@ -21,9 +16,5 @@ public class WaterScroller : MonoBehaviour
 		}
 		// X scrolls at a tenth of Y; at 20s and speed 0.1, offset is (0.2, 2).
 		this.GetComponent<Renderer>().sharedMaterial.SetTextureOffset("_MainTex", new Vector2(offset / 10f, offset));
-	}
-
-	public virtual void Main()
-	{
 	}
 }
