@@ -10,11 +10,11 @@ public class WaterScroller : MonoBehaviour
 	{
 		// Stays zero on unsupported shaders, so the texture is left unscrolled.
 		float offset = 0f;
-		if (this.GetComponent<Renderer>().material.shader.isSupported)
+		if (GetComponent<Renderer>().material.shader.isSupported)
 		{
-			offset = Time.time * this.scrollSpeed;
+			offset = Time.time * scrollSpeed;
 		}
 		// X scrolls at a tenth of Y; at 20s and speed 0.1, offset is (0.2, 2).
-		this.GetComponent<Renderer>().sharedMaterial.SetTextureOffset("_MainTex", new Vector2(offset / 10f, offset));
+		GetComponent<Renderer>().sharedMaterial.SetTextureOffset("_MainTex", new Vector2(offset / 10f, offset));
 	}
 }
